@@ -14,7 +14,7 @@ namespace Garnovo.RemoteDesktopSoftware
         private RemoteDesktopConnection _connectWindow;
         private ExitWindow _exitWindow;
         private Task _serverTask;
-        private String LOG_DIR_PATH = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Ricoh\IWB\IwbRDS";
+        private String LOG_DIR_PATH = Utils.CONF_DIR;
 
         public RemoteDesktopApp()
         {
@@ -92,6 +92,12 @@ namespace Garnovo.RemoteDesktopSoftware
                         _connectWindow.Hide();
                         _exitWindow = new ExitWindow();
                         _exitWindow.Show();
+
+                        var app = System.Windows.Application.Current as global::RemoteDesktopSoftware.App;
+                        if (app.DisconnectWatcherTimer.Interval > TimeSpan.Zero)
+                        {
+                            app.DisconnectWatcherTimer.Start();
+                        }
                     }
                 ));
             }
