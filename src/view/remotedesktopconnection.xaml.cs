@@ -18,7 +18,7 @@ namespace Garnovo.RemoteDesktopSoftware.View
         public RemoteDesktopConnection()
         {
             this.InitializeComponent();
-            this.LoadHistory();
+            this.cmbAddress.ItemsSource = this.ReadHistory();
             this.LoadInterval();
         }
 
@@ -35,14 +35,6 @@ namespace Garnovo.RemoteDesktopSoftware.View
             if (this._helpWindow != null)
             {
                 this._helpWindow.Close();
-            }
-        }
-
-        private void LoadHistory()
-        {
-            foreach (String address in this.ReadHistory())
-            {
-                this.cmbAddress.Items.Add(address);
             }
         }
 
