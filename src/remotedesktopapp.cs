@@ -202,6 +202,7 @@ namespace Garnovo.RemoteDesktopSoftware
                     this._connectWindow.CloseWaitingWindow();
                     var update = new UpdateDialog();
                     update.ShowDialog();
+                    this._connectWindow.IsEnabled = true;
                 }
             ));
         }

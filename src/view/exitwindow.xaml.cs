@@ -72,7 +72,7 @@ namespace Garnovo.RemoteDesktopSoftware.View
 
             Rect DialogRect = new Rect(dialog.Left, dialog.Top, dialog.Width, dialog.Height);
 
-            WindowInteropHelper helper = new WindowInteropHelper(System.Windows.Application.Current.MainWindow);
+            WindowInteropHelper helper = new WindowInteropHelper(this);
             System.Windows.Forms.Screen screen = System.Windows.Forms.Screen.FromHandle(helper.Handle);
             System.Drawing.Rectangle rect = screen.Bounds;
             Rect ScreenRect = new Rect(rect.Left, rect.Top, rect.Width, rect.Height);

@@ -99,7 +99,7 @@ namespace Garnovo.RemoteDesktopSoftware.View
         private void btnConnectClick(object sender, RoutedEventArgs e)
         {
             Int32 interval;
-            if (!Int32.TryParse(this.txtInterval.Text, out interval) || interval < 0)
+            if (!Int32.TryParse(this.txtInterval.Text, out interval) || interval < 0 || interval > Int32.MaxValue / 60000)
             {
                 ErrorDialog error = new ErrorDialog();
                 error.SetCaption(Resource.STR_ERR_INPUT_LIMIT_CAPTION);

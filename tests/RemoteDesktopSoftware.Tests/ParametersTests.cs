@@ -45,6 +45,8 @@ namespace RemoteDesktopSoftware.Tests
             Assert.Contains("<garnovo>", File.ReadAllText(_file));
             Assert.False(param.GetInt("/auto_disconnect/interval", out int interval));
             Assert.Equal(int.MinValue, interval);
+            Assert.False(param.GetBool("/auto_disconnect/interval", out bool flag));
+            Assert.False(flag);
         }
 
         [Fact]

@@ -84,7 +84,7 @@ namespace Garnovo.RemoteDesktopSoftware {
             }
             else {
                 value_ = false;
-                result = true;
+                result = false;
             }
 
             return result;
