@@ -210,8 +210,8 @@ namespace Garnovo.RemoteDesktopSoftware
         private void DeleteLogFiles()
         {
             Utils.Logger.Info("Delete log files");
-            string FILE_ENCODE = "IwbRDS";
-            string path = System.IO.Path.Combine(this.LOG_DIR_PATH, FILE_ENCODE + ".log");
+            string LOG_FILE_NAME = "IwbRDS";
+            string path = System.IO.Path.Combine(this.LOG_DIR_PATH, LOG_FILE_NAME + ".log");
             try
             {
                 System.IO.File.Delete(path);
@@ -223,7 +223,7 @@ namespace Garnovo.RemoteDesktopSoftware
 
             for (int i = 1; i <= 20; i++)
             {
-                path = System.IO.Path.Combine(this.LOG_DIR_PATH, FILE_ENCODE + "." + i.ToString() + ".log");
+                path = System.IO.Path.Combine(this.LOG_DIR_PATH, LOG_FILE_NAME + "." + i.ToString() + ".log");
 
                 try
                 {
