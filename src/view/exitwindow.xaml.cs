@@ -1,6 +1,5 @@
 using Garnovo.RemoteDesktopSoftware.Properties;
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Linq;
@@ -209,8 +208,7 @@ namespace Garnovo.RemoteDesktopSoftware.View
             {
                 // get osk resource name
                 string processName = System.IO.Path.GetFileNameWithoutExtension(this.OnScreenKeyboadApplication);
-                IEnumerable<Process> process = Process.GetProcesses().Where(p => p.ProcessName == processName);
-                Process prs = process.FirstOrDefault();
+                Process prs = Process.GetProcesses().Where(p => p.ProcessName == processName).FirstOrDefault();
 
                 IntPtr ptr = IntPtr.Zero;
                 var oFsRedirection = false;
@@ -240,8 +238,7 @@ namespace Garnovo.RemoteDesktopSoftware.View
                     // send message to show on-screen keyboard
                     IntPtr hWnd = prs.MainWindowHandle;
 
-                    IntPtr param = new IntPtr(0);
-                    SendMessage(hWnd, WM_SYSCOMMAND, new IntPtr(SC_RESTORE), param);
+                    SendMessage(hWnd, WM_SYSCOMMAND, new IntPtr(SC_RESTORE), IntPtr.Zero);
                 }
             }
             catch
