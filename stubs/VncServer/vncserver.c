@@ -74,7 +74,7 @@ static SOCKET ConnectTo(const wchar_t *address, int *errorCode)
 
 static DWORD WINAPI ConnectThread(LPVOID parameter)
 {
-    struct Request *request = (struct Request *)parameter;
+    struct Request *request = parameter;
     char buffer[1024];
     int errorCode = 0;
     int length;
@@ -160,12 +160,12 @@ __declspec(dllexport) void TerminateVncServerController(void)
 
 __declspec(dllexport) int GetErrorCode(void)
 {
-    return (int)InterlockedCompareExchange(&g_errorCode, 0, 0);
+    return InterlockedCompareExchange(&g_errorCode, 0, 0);
 }
 
 __declspec(dllexport) void ConnectToViewer(const wchar_t *ipAddress, const wchar_t *code)
 {
-    struct Request *request = (struct Request *)malloc(sizeof(struct Request));
+    struct Request *request = malloc(sizeof(struct Request));
     HANDLE thread;
 
     request->address = _wcsdup(ipAddress);
