@@ -9,7 +9,7 @@ namespace Garnovo.RemoteDesktopSoftware {
         public static char Sepalator = '/';
         private static string PATH_HEADER = "/garnovo/configuration";
 
-        private XmlDocument _xml_doc;
+        private XmlDocument _xml_doc = new XmlDocument();
 
         public static bool IsPolluted { get; set; }
         public string FileName { get; set; }

@@ -50,6 +50,15 @@ namespace RemoteDesktopSoftware.Tests
         }
 
         [Fact]
+        public void ConfigThatCannotBeCreatedReadsAsUnset()
+        {
+            var param = new Parameters(Path.Combine(_dir, "missing", "IwbRDS.conf"), true);
+
+            Assert.False(param.GetInt("/exit_window/top", out int top));
+            Assert.False(param.AddInt("/exit_window/top", 120));
+        }
+
+        [Fact]
         public void ValueThatIsNotANumberFails()
         {
             var param = new Parameters(_file, true);
