@@ -31,6 +31,7 @@ namespace Garnovo.RemoteDesktopSoftware.View
 
         protected override void OnDetaching()
         {
+            this.AssociatedObject.IsVisibleChanged -= new System.Windows.DependencyPropertyChangedEventHandler(this.AssociatedObject_IsVisibleChanged);
             base.OnDetaching();
         }
 
