@@ -78,22 +78,22 @@ namespace Garnovo.RemoteDesktopSoftware.View
 
             if (!ScreenRect.Contains(DialogRect))
             {
-                if (dialog.Left < 0)
+                if (dialog.Left < ScreenRect.Left)
                 {
-                    dialog.Left = 0;
+                    dialog.Left = ScreenRect.Left;
                 }
-                else if ((dialog.Left + dialog.Width) > ScreenRect.Width)
+                else if ((dialog.Left + dialog.Width) > ScreenRect.Right)
                 {
-                    dialog.Left = ScreenRect.Width - dialog.Width;
+                    dialog.Left = ScreenRect.Right - dialog.Width;
                 }
 
-                if (dialog.Top < 0)
+                if (dialog.Top < ScreenRect.Top)
                 {
-                    dialog.Top = 0;
+                    dialog.Top = ScreenRect.Top;
                 }
-                else if ((dialog.Top + dialog.Height) > ScreenRect.Height)
+                else if ((dialog.Top + dialog.Height) > ScreenRect.Bottom)
                 {
-                    dialog.Top = ScreenRect.Height - dialog.Height;
+                    dialog.Top = ScreenRect.Bottom - dialog.Height;
                 }
             }
 
@@ -136,22 +136,22 @@ namespace Garnovo.RemoteDesktopSoftware.View
 
             if (!ScreenRect.Contains(WinRect))
             {
-                if (Left < 0)
+                if (Left < ScreenRect.Left)
                 {
-                    Left = 0;
+                    Left = ScreenRect.Left;
                 }
-                else if ((Left + this.Width) > ScreenRect.Width)
+                else if ((Left + this.Width) > ScreenRect.Right)
                 {
-                    Left = ScreenRect.Width - this.Width;
+                    Left = ScreenRect.Right - this.Width;
                 }
 
-                if (Top < 0)
+                if (Top < ScreenRect.Top)
                 {
-                    Top = 0;
+                    Top = ScreenRect.Top;
                 }
-                else if ((Top + this.Height) > ScreenRect.Height)
+                else if ((Top + this.Height) > ScreenRect.Bottom)
                 {
-                    Top = ScreenRect.Height - this.Height;
+                    Top = ScreenRect.Bottom - this.Height;
                 }
             }
         }
