@@ -218,17 +218,23 @@ namespace Garnovo.RemoteDesktopSoftware.View
                     {
                         oFsRedirection = Wow64DisableWow64FsRedirection(ref ptr);
                     }
-                    using (var p = new Process())
+                    try
                     {
-                        p.StartInfo.FileName = this.OnScreenKeyboadApplication;
-                        p.Start();
-                    }
-                    if (Environment.Is64BitOperatingSystem)
-                    {
-                        //re-enable the file redirection
-                        if (oFsRedirection)
+                        using (var p = new Process())
                         {
-                            Wow64RevertWow64FsRedirection(ptr);
+                            p.StartInfo.FileName = this.OnScreenKeyboadApplication;
+                            p.Start();
+                        }
+                    }
+                    finally
+                    {
+                        if (Environment.Is64BitOperatingSystem)
+                        {
+                            //re-enable the file redirection
+                            if (oFsRedirection)
+                            {
+                                Wow64RevertWow64FsRedirection(ptr);
+                            }
                         }
                     }
 
@@ -241,8 +247,9 @@ namespace Garnovo.RemoteDesktopSoftware.View
                     SendMessage(hWnd, WM_SYSCOMMAND, new IntPtr(SC_RESTORE), IntPtr.Zero);
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                Utils.Logger.Error(ex.ToString());
             }
         }
         #region test
